@@ -15,20 +15,20 @@ namespace Log4NetHelper
         /// <summary>
         /// 记录错误日志处理
         /// </summary>
-        /// <param name="massage"></param>
+        /// <param name="message"></param>
         /// <param name="ex"></param>
-        public static void LogError(string massage, Exception ex)
+        public static void LogError(string message, Exception ex)
         {
-            logger.Error(massage, ex);
+            logger.Error(message, ex);
         }
 
         /// <summary>
         /// 记录错误日志处理
         /// </summary>
-        /// <param name="massage"></param>
-        public static void LogError(string massage)
+        /// <param name="message"></param>
+        public static void LogError(string message)
         {
-            logger.Error(massage);
+            logger.Error(message);
         }
 
         #endregion
@@ -38,10 +38,10 @@ namespace Log4NetHelper
         /// <summary>
         ///记录普通日志
         /// </summary>
-        /// <param name="massage"></param>
-        public static void LogInfo(string massage)
+        /// <param name="message"></param>
+        public static void LogInfo(string message)
         {
-            logger.Info(massage);
+            logger.Info(message);
         }
 
 
@@ -53,20 +53,20 @@ namespace Log4NetHelper
         /// <summary>
         /// 记录除错日志
         /// </summary>
-        /// <param name="massage"></param>
+        /// <param name="message"></param>
         /// <param name="ex"></param>
-        public static void LogDebug(object massage,Exception ex)
+        public static void LogDebug(object message,Exception ex)
         {
-            logger.Debug(massage, ex);
+            logger.Debug(message, ex);
         }
 
         /// <summary>
         /// 记录除错日志
         /// </summary>
-        /// <param name="massage"></param>
-        public static void LogDebug(object massage)
+        /// <param name="message"></param>
+        public static void LogDebug(object message)
         {
-            logger.Debug(massage);
+            logger.Debug(message);
         }
 
         #endregion
@@ -76,11 +76,11 @@ namespace Log4NetHelper
         /// <summary>
         /// 记录致命错误日志处理
         /// </summary>
-        /// <param name="massage"></param>
+        /// <param name="message"></param>
         /// <param name="ex"></param>
-        public static void LogFatal(object massage, Exception ex)
+        public static void LogFatal(object message, Exception ex)
         {
-            logger.Fatal(massage, ex);
+            logger.Fatal(message, ex);
         }
 
 
@@ -91,20 +91,20 @@ namespace Log4NetHelper
         /// <summary>
         /// 记录警告日志处理
         /// </summary>
-        /// <param name="massage"></param>
+        /// <param name="message"></param>
         /// <param name="ex"></param>
-        public static void LogWarn(object massage, Exception ex)
+        public static void LogWarn(object message, Exception ex)
         {
-            logger.Warn(massage, ex);
+            logger.Warn(message, ex);
         }
 
         /// <summary>
         ///  记录警告日志处理
         /// </summary>
-        /// <param name="massage"></param>
-        public static void LogWarn(object massage)
+        /// <param name="message"></param>
+        public static void LogWarn(object message)
         {
-            logger.Warn(massage);
+            logger.Warn(message);
         }
 
         #endregion
